@@ -22,9 +22,9 @@ namespace App.HtmlTemplates
                 return parseNodes(Template.Format);
             }
 
-            public NodeParser(FormattableString hTML)
+            public NodeParser(FormattableString template)
             {
-                Template = hTML;
+                Template = template;
             }
         }
     }
