@@ -16,7 +16,7 @@ static class HttpClientFactories {
       HttpClient client = new HttpClient();
       // The Uri constructor throws on a null, relative or malformed baseAddress, so the failure
       // surfaces only here, not at construction.
-      client.BaseAddress = new global::System.Uri(this.baseAddress);
+      client.BaseAddress = new Uri(this.baseAddress);
       return client;
     }
   }
